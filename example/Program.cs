@@ -1,5 +1,4 @@
 using System;
-using Domino.Project;
 
 namespace Domino.Project.Example {
   public static class Program
