@@ -1537,7 +1537,7 @@ namespace Domino.Project {
     public const int fieldCATALOG_AMOR_1 = 14483458;
     public const int fieldCATALOG_AMOR_2 = 14483457;
     /// <summary>
-    /// Field numbers are scoped by table. Every *_UID field is 1, and CHANGE_DATE, FIX_DATE and
+    /// Field numbers are scoped by table. UID is 1, PARENT_UID 2, and CHANGE_DATE, FIX_DATE and
     /// CHANGE_FLAG are 30867457, 30867458 and 30867459 for catalog, document, partner and product
     /// alike. A field number identifies a column only together with its table.
     /// </summary>
